@@ -135,7 +135,7 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             var image = props.AppearancesSmall.Appearance?.Image as Image;
             int textX = image == null ? 0 : ImageSize + 4;
-            string text = imageOnly ? "" : props.Caption;
+            string text = imageOnly && image != null ? "" : props.Caption;
             if (graphics != null)
             {
                 if (image != null && props.Enabled)
