@@ -123,7 +123,7 @@ namespace MDIToolbarMergeTest
             Infragistics.Win.UltraWinToolbars.ButtonTool ProductionContrib = new Infragistics.Win.UltraWinToolbars.ButtonTool("ProductionContrib");
             Infragistics.Win.UltraWinToolbars.ButtonTool LiveContrib = new Infragistics.Win.UltraWinToolbars.ButtonTool("LiveContrib");
             Infragistics.Win.UltraWinToolbars.ButtonTool MaintenanceContrib = new Infragistics.Win.UltraWinToolbars.ButtonTool("MaintenanceContrib");
-            Infragistics.Win.UltraWinToolbars.ButtonTool CONTRIB_ButtonTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("ConnectivityContrib");
+            Infragistics.Win.UltraWinToolbars.ButtonTool CONN_ButtonTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("ConnectivityContrib");
             Infragistics.Win.UltraWinToolbars.ButtonTool TEST_ButtonTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("TestContrib");
             Infragistics.Win.UltraWinToolbars.ButtonTool PROD_ButtonTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("ProductionContrib");
             Infragistics.Win.UltraWinToolbars.ButtonTool LIVE_ButtonTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("LiveContrib");
@@ -377,7 +377,7 @@ namespace MDIToolbarMergeTest
             ProductionContrib,
             LiveContrib,
             MaintenanceContrib});
-            CONTRIB_ButtonTool.SharedProps.Caption = "Connectivity";
+            CONN_ButtonTool.SharedProps.Caption = "Connectivity";
             TEST_ButtonTool.SharedProps.Caption = "Test";
             PROD_ButtonTool.SharedProps.Caption = "Production";
             LIVE_ButtonTool.SharedProps.Caption = "Live";
@@ -527,7 +527,7 @@ namespace MDIToolbarMergeTest
             PopupGalleryTool1Contrib,
             MoveToContrib,
             MoveTo1Contrib,
-            CONTRIB_ButtonTool,
+            CONN_ButtonTool,
             TEST_ButtonTool,
             PROD_ButtonTool,
             LIVE_ButtonTool,
